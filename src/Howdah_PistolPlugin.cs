@@ -7,9 +7,6 @@ using System.Reflection;
 [BepInDependency("DorteLin-OtherLoader", "1.0.0")]
 
 public class Howdah_PistolPlugin : BaseUnityPlugin {
-	public Howdah_PistolPlugin() {
-	}
-
 	private void Awake() {
 		LoadAssets();
 	}
